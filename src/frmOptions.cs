@@ -93,8 +93,9 @@ namespace NoteTabs
             fontDialog.ShowDialog();
 
             // The label is updated even when the dialog is cancelled, and it then shows the
-            // dialog's current font and colour.
-            lblDefaultFont.Font = fontDialog.Font;
+            // dialog's current font and colour. The label gets a copy of the font, since the dialog
+            // may dispose its own font when another one is picked.
+            lblDefaultFont.Font = (Font)fontDialog.Font.Clone();
             lblDefaultFont.ForeColor = fontDialog.Color;
 
             //set the sample to the text style on the label
@@ -256,18 +257,19 @@ namespace NoteTabs
 
 
             // The dialogs hold the working font and colours. The labels only preview them, and
-            // SaveSettings reads the dialogs, not the labels.
+            // SaveSettings reads the dialogs, not the labels. The labels preview a copy of the font,
+            // since the dialog may dispose its own font when another one is picked.
             fontDialog.Font = NoteTabs.Properties.Settings.Default.UserFont;
             fontDialog.Color = NoteTabs.Properties.Settings.Default.UserForeColor;
 
-            lblDefaultFont.Font = fontDialog.Font;
+            lblDefaultFont.Font = (Font)fontDialog.Font.Clone();
             lblDefaultFont.ForeColor = fontDialog.Color;
 
             colorDialog.Color = NoteTabs.Properties.Settings.Default.UserBackColor;
             lblBackColor.BackColor = colorDialog.Color;
             
             //fontDialog works on panelAppearance's label
-            lblBackColor.Font = fontDialog.Font;
+            lblBackColor.Font = lblDefaultFont.Font;
             lblBackColor.ForeColor = fontDialog.Color;
 
             //determine which one to check based on the settings value
