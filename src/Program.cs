@@ -1,7 +1,5 @@
 using System;
-using System.IO;
 using System.Windows.Forms;
-using System.Reflection;
 
 namespace NoteTabs
 {
@@ -16,9 +14,6 @@ namespace NoteTabs
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-
-            // clsButtons can only load and save its file once the folder exists
-            Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), Assembly.GetExecutingAssembly().GetName().Name));
 
             clsButtons buttons = new clsButtons();
             frmOptions options = new frmOptions(buttons.GetAllButtons());

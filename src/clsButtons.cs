@@ -29,12 +29,17 @@ namespace NoteTabs
 				
 			try
 			{
-				// Only a missing file falls back to defaults; any other load failure, such as
-				// malformed XML, propagates out of the constructor.
+				// Only a missing file or folder falls back to defaults; any other load failure,
+				// such as malformed XML, propagates out of the constructor.
 				xmlDocument.Load(fileName);
 			}
 			catch (System.IO.FileNotFoundException)
 			{
+				CreateButtonSettings();
+			}
+			catch (System.IO.DirectoryNotFoundException)
+			{
+				Directory.CreateDirectory(Path.GetDirectoryName(fileName));
 				CreateButtonSettings();
 			}
 		}

@@ -10,12 +10,12 @@ namespace NoteTabs.Tests
         internal static readonly string ButtonsConfig = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "NoteTabs", "Buttons.config");
 
         /// <summary>
-        /// Leaves the folder of Buttons.config in place without the file, as after a first start.
+        /// Removes the folder of Buttons.config, as before a first start.
         /// </summary>
         internal static void RemoveButtonsConfig()
         {
-            Directory.CreateDirectory(Path.GetDirectoryName(ButtonsConfig));
-            File.Delete(ButtonsConfig);
+            if (Directory.Exists(Path.GetDirectoryName(ButtonsConfig)))
+                Directory.Delete(Path.GetDirectoryName(ButtonsConfig), true);
         }
 
         [Fact]
