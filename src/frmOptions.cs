@@ -518,13 +518,13 @@ namespace NoteTabs
         private void radio_Click(object sender, EventArgs e)
         {
             //for top or bottom, enable multiline so user can check it          
-            if ((RadioButton)sender == radioBottom || (RadioButton)sender == radioTop)
+            if (sender == radioBottom || sender == radioTop)
             {
                 cbMultilineTab.Enabled = true;
             }
 
             //for left or right, force multiline on and don't allow them to change it
-            else if ((RadioButton)sender == radioLeft || (RadioButton)sender == radioRight)
+            else if (sender == radioLeft || sender == radioRight)
             {
                 cbMultilineTab.Enabled = false;
                 cbMultilineTab.Checked = true;
@@ -534,13 +534,13 @@ namespace NoteTabs
         private void radio_CheckChanged(object sender, EventArgs e)
         {
             //for top or bottom, enable multiline so user can check it          
-            if ((RadioButton)sender == radioBottom || (RadioButton)sender == radioTop)
+            if (sender == radioBottom || sender == radioTop)
             {
                 cbMultilineTab.Enabled = true;
             }
 
             //for left or right, force multiline on and don't allow them to change it
-            else if ((RadioButton)sender == radioLeft || (RadioButton)sender == radioRight)
+            else if (sender == radioLeft || sender == radioRight)
             {
                 cbMultilineTab.Enabled = false;
                 cbMultilineTab.Checked = true;
