@@ -132,15 +132,12 @@ namespace NoteTabs
 			ArrayList arrStrButtons = new ArrayList();
 
 			XmlNode nodeParent = xmlDocument.DocumentElement;
-			XmlNode nodeCurrent;
 
 			// Stored names use underscores for spaces: element "Quick_Note" lists as "Quick Note".
 			foreach(XmlNode nodeCh in nodeParent)
 			{
-				nodeCurrent = nodeCh;
-
                 // converting _ as spaces
-                arrStrButtons.Add(nodeCurrent.Name.Replace("_", " "));
+                arrStrButtons.Add(nodeCh.Name.Replace("_", " "));
 			}
 
 			return arrStrButtons;
